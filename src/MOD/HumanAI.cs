@@ -1,0 +1,4 @@
+public static class HumanAI
+{
+    public static void YanChiQiDongHuaMian() { StartupExperienceController.SkipStartupExperience(); }
+}

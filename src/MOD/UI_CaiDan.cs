@@ -1,0 +1,4 @@
+public class UI_CaiDan
+{
+    public static bool ZhenJiaTiChu;
+}

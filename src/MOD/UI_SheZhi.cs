@@ -1,0 +1,4 @@
+public class UI_SheZhi
+{
+    public static bool quchuqidonghuamian;
+}

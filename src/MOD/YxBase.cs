@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public static class YxBase
+{
+    public static void Awake() { Application.runInBackground = true; }
+}

@@ -1,0 +1,21 @@
+using System.Collections;
+using System.Net;
+
+public partial class YxMod
+{
+    public static string GengXinUrl = "YxMod.txt";
+
+    private IEnumerator Xx()
+    {
+        var t = new WebClient().DownloadStringTaskAsync(GengXinUrl);
+        while (!t.IsCompleted) yield return null;
+        if (t.IsFaulted) yield break;
+        newBanBenHao = float.Parse(SubstringBetween(t.Result, "BanBen=", ";"));
+        QiangZhiGengXin = SubstringBetween(t.Result, "QiangZhi=", ";") == "1";
+        dllurl = SubstringBetween(t.Result, "dll=", ";");
+        KeYong = SubstringBetween(t.Result, "KeYong=", ";") == "1";
+        DllUpdate.Update(this);
+    }
+
+    private void near(Human human) { if (human.transform.position.y < -100) human.transform.position = Human.all[0].transform.position; }
+}
