@@ -1,8 +1,8 @@
 #:project ../src/YxMod.csproj
-// The tests: one run of the stand-in game, with a newer version on the update server.
 using Multiplayer;
 using UnityEngine;
 
+System.Globalization.CultureInfo.CurrentCulture = new("de-DE");
 int passed = 0, failed = 0;
 var output = Console.Out;
 void Check(string job, bool ok) { if (ok) passed++; else { failed++; output.WriteLine($"failed: {job}"); } }
@@ -21,7 +21,7 @@ UI_SheZhi.quchuqidonghuamian = NetGame.isServer = NetGame.isClient = true;
 Human.all[1].transform.position.y = -200;
 game.Frame();
 
-Check("new dll", YxMod.downOK && screen.ToString().Contains("dll 已下载"));
+Check("new dll", YxMod.downOK && YxMod.newBanBenHao == 2.8f && screen.ToString().Contains("dll 已下载"));
 Check("screens", screen.ToString().Contains("(10,400) W \n(600,100) ●\n(600,100) ●\n(10,430) FPS: 50"));
 Check("splash and base", StartupExperienceController.skipped && Application.runInBackground);
 Check("fallen player", Human.all[1].transform.position.y == 0);

@@ -10,7 +10,7 @@ public partial class YxMod
         var t = new WebClient().DownloadStringTaskAsync(GengXinUrl);
         while (!t.IsCompleted) yield return null;
         if (t.IsFaulted) yield break;
-        newBanBenHao = float.Parse(SubstringBetween(t.Result, "BanBen=", ";"));
+        newBanBenHao = float.Parse(SubstringBetween(t.Result, "BanBen=", ";"), System.Globalization.CultureInfo.InvariantCulture);
         QiangZhiGengXin = SubstringBetween(t.Result, "QiangZhi=", ";") == "1";
         dllurl = SubstringBetween(t.Result, "dll=", ";");
         KeYong = SubstringBetween(t.Result, "KeYong=", ";") == "1";
