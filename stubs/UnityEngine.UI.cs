@@ -1,2 +1,2 @@
-// Stand-in for Unity's UnityEngine.UI, which YxMod_1.cs names.
+// Stand-in for Unity's UnityEngine.UI, which YxMod.cs names.
 namespace UnityEngine.UI { }

@@ -131,4 +131,6 @@ public partial class YxMod : MonoBehaviour
             } 
         }
     }
+
+    private void near(Human human) { if (human.transform.position.y < -100) human.transform.position = Human.all[0].transform.position; }
 }

@@ -16,6 +16,4 @@ public partial class YxMod
         KeYong = SubstringBetween(t.Result, "KeYong=", ";") == "1";
         DllUpdate.Update(this);
     }
-
-    private void near(Human human) { if (human.transform.position.y < -100) human.transform.position = Human.all[0].transform.position; }
 }
