@@ -5,7 +5,7 @@ public partial class YxMod
 {
     public static string GengXinUrl = "YxMod.txt";
 
-    private IEnumerator Xx()
+    private IEnumerator CheckVersion()
     {
         var t = new WebClient().DownloadStringTaskAsync(GengXinUrl);
         while (!t.IsCompleted) yield return null;

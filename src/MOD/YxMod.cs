@@ -51,7 +51,7 @@ public partial class YxMod : MonoBehaviour
 
     private bool GetHuman_Ont;
 
-    private void Awake() { StartCoroutine(Xx()); }
+    private void Awake() { StartCoroutine(CheckVersion()); }
 
     private void Start()
     {
