@@ -109,10 +109,10 @@ public partial class YxMod : MonoBehaviour
             if (One == false)
             {
                 One = true;
-                var c = Multiplayer.NetGame.instance.gameObject.AddComponent<UI_Main>();
-                var c2 = Multiplayer.NetGame.instance.gameObject.AddComponent<KeyDisplayUI>();
-                var c3 = Multiplayer.NetGame.instance.gameObject.AddComponent<MiniMap>();
-                var c4 = Multiplayer.NetGame.instance.gameObject.AddComponent<FPSCounter>();
+                Multiplayer.NetGame.instance.gameObject.AddComponent<UI_Main>();
+                Multiplayer.NetGame.instance.gameObject.AddComponent<KeyDisplayUI>();
+                Multiplayer.NetGame.instance.gameObject.AddComponent<MiniMap>();
+                Multiplayer.NetGame.instance.gameObject.AddComponent<FPSCounter>();
             }
             if(UI_SheZhi.quchuqidonghuamian) HumanAI.YanChiQiDongHuaMian();
             YxBase.Awake();
